@@ -50,6 +50,23 @@ namespace XeroxPrinter_AMDPFix.My {
     }
 }
 
+namespace XeroxPrinter_AMDPFix.My {
+    
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::XeroxPrinter_AMDPFix.My.MySettings Settings {
+            get {
+                return global::XeroxPrinter_AMDPFix.My.MySettings.Default;
+            }
+        }
+    }
+}
+
 namespace XeroxPrinter_AMDPFix.My
 {
     [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
