@@ -43,7 +43,7 @@ namespace XeroxPrinter_AMDPFix
                 rtb_output.SelectedText = " is not install";
             }
 
-            rtb_output.AppendText("\r");
+            rtb_output.AppendText("\n");
 
 
         }
@@ -66,7 +66,7 @@ namespace XeroxPrinter_AMDPFix
                 rtb_output.SelectionColor = Color.Red;
                 rtb_output.SelectedText = " is not install";
             }
-            rtb_output.AppendText("\r");
+            rtb_output.AppendText("\n");
 
 
         }
@@ -74,9 +74,9 @@ namespace XeroxPrinter_AMDPFix
         private void getPrinterServerStatus()
         {
 
-            rtb_output.AppendText("Printer Server 172.16.3.232 is ");
+            rtb_output.AppendText("Printer Server " + My.MySettingsProperty.Settings.PrinterServer + " is ");
             // Ping blocks the UI thread until it gets a reply or times out.
-            if (My.MyProject.Computer.Network.Ping("172.16.3.232"))
+            if (My.MyProject.Computer.Network.Ping(My.MySettingsProperty.Settings.PrinterServer))
             {
                 rtb_output.SelectionColor = Color.Green;
                 rtb_output.AppendText("Online");
@@ -86,7 +86,7 @@ namespace XeroxPrinter_AMDPFix
                 rtb_output.SelectionColor = Color.Red;
                 rtb_output.AppendText("Offline");
             }
-            rtb_output.AppendText("\r");
+            rtb_output.AppendText("\n");
 
         }
 

@@ -1,5 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using XeroxPrinter_AMDPFix.My;
 using Xunit;
@@ -10,6 +14,8 @@ namespace XeroxPrinter_AMDPFix.Tests
 {
     public class FormTests
     {
+        const string ClientEntry = @"C:\Program Files\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe";
+
         [Fact]
         public void MainForm_HasItsIcon_AndHidesTheHotfixLinkOnLoad()
         {
@@ -42,6 +48,64 @@ namespace XeroxPrinter_AMDPFix.Tests
                 Assert.IsType<Win32Exception>(thrown.InnerException);
                 Assert.True(link.Visited);
             }
+        }
+
+        [Fact]
+        public void CheckSoftware_WritesWhetherTheClientIsInstalled_AndWhetherTheServerAnswers()
+        {
+            MySettingsProperty.Settings["PrinterServer"] = "127.0.0.1";
+            using (var folder = new WorkingFolder())
+            using (var form = new frm_Main())
+            {
+                form.Show();
+                form.btn_check.PerformClick();
+                folder.AddClientEntry(ClientEntry);
+                form.btn_check.PerformClick();
+
+                Assert.Equal(new[] {
+                    "Xerox Printer software is not install", "Printer Server 127.0.0.1 is Online",
+                    "Xerox Printer software is installed", "Printer Server 127.0.0.1 is Online", "" },
+                    form.rtb_output.Text.Split('\n'));
+            }
+        }
+    }
+
+    /// <summary>A new working folder, where the program looks for the client's entries (see stubs/).</summary>
+    sealed class WorkingFolder : IDisposable
+    {
+        public const string Client = "/Program Files/Fuji Xerox (Hong Kong) Ltd/AMDP Print Client/AMDP Print Client.exe";
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int symlink(string target, string linkpath);
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int unlink(string pathname);
+
+        readonly string previous = Environment.CurrentDirectory;
+        readonly string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        readonly List<string> entries = new List<string>();
+
+        public WorkingFolder()
+        {
+            Directory.CreateDirectory(path);
+            Environment.CurrentDirectory = path;
+        }
+
+        /// <summary>Links the installed stand-in under the literal Windows name, as stubs/install-client.sh does.</summary>
+        public void AddClientEntry(string windowsPath)
+        {
+            var entry = path + "/" + windowsPath;
+            Assert.True(File.Exists(Client), "install the stand-in client first: sh stubs/install-client.sh");
+            Assert.Equal(0, symlink(Client, entry));
+            entries.Add(entry);
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = previous;
+            foreach (var entry in entries)
+                unlink(entry);
+            Directory.Delete(path);
         }
     }
 }

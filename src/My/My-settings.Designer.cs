@@ -15,6 +15,15 @@ namespace XeroxPrinter_AMDPFix.My {
         public MySettings() {
         }
 
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("172.16.3.232")]
+        public string PrinterServer {
+            get {
+                return ((string)(this["PrinterServer"]));
+            }
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e)
