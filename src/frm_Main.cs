@@ -99,13 +99,12 @@ namespace XeroxPrinter_AMDPFix
             v_Path = @"C:\Program Files (x86)\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe";
             v_Path2 = @"C:\Program Files\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe";
 
-            // Both paths are checked separately, so if both copies exist two clients get started.
+            // Only one client is started: the first path that exists, the x86 one first.
             if (My.MyProject.Computer.FileSystem.FileExists(v_Path))
             {
                 Process.Start(@"C:\Program Files (x86)\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe");
             }
-
-            if (My.MyProject.Computer.FileSystem.FileExists(v_Path2))
+            else if (My.MyProject.Computer.FileSystem.FileExists(v_Path2))
             {
                 Process.Start(@"C:\Program Files\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe");
             }
@@ -121,9 +120,10 @@ namespace XeroxPrinter_AMDPFix
             System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName("AMDP Print Client");
             foreach (System.Diagnostics.Process localProc in processes)
             {
-                // Kill does not wait for exit, so the settings folders deleted next may still be
-                // held open by a closing client.
+                // Kill does not wait for exit: wait, so that the settings folders deleted next are
+                // no longer held open by a closing client.
                 localProc.Kill();
+                localProc.WaitForExit();
                 localProc.Close();
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -66,6 +67,38 @@ namespace XeroxPrinter_AMDPFix.Tests
                     "Xerox Printer software is not install", "Printer Server 127.0.0.1 is Online",
                     "Xerox Printer software is installed", "Printer Server 127.0.0.1 is Online", "" },
                     form.rtb_output.Text.Split('\n'));
+            }
+        }
+
+        [Fact]
+        public void FixIt_StopsTheClient_DeletesItsSettings_AndStartsOneClient()
+        {
+            var appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            var settings = Directory.CreateDirectory(Path.Combine(appData, "Fuji Xerox (Hong Kong)"));
+            var settings2 = Directory.CreateDirectory(Path.Combine(appData, "Fuji_Xerox_(Hong_Kong)_Lt"));
+            File.WriteAllText(Path.Combine(settings.FullName, "settings.xml"), "<settings />");
+            using (var folder = new WorkingFolder())
+            using (var form = new frm_Main())
+            {
+                folder.AddClientEntry(ClientEntry.Replace("Program Files", "Program Files (x86)"));
+                folder.AddClientEntry(ClientEntry);
+                var old = Process.Start(WorkingFolder.Client);
+                form.Show();
+                form.btn_fix.PerformClick();
+
+                var running = Process.GetProcessesByName("AMDP Print Client");
+                try
+                {
+                    Assert.True(old.HasExited);
+                    Assert.False(Directory.Exists(settings.FullName));
+                    Assert.False(Directory.Exists(settings2.FullName));
+                    Assert.Single(running);
+                }
+                finally
+                {
+                    foreach (var client in running)
+                        client.Kill();
+                }
             }
         }
     }
