@@ -53,8 +53,7 @@ namespace XeroxPrinter_AMDPFix
         {
             // Non-short-circuit OR: both paths are always checked; the client counts as installed
             // if either the x86 or the native Program Files copy exists.
-            if (My.MyProject.Computer.FileSystem.FileExists(v_Path) | (My.MyProject.Computer.FileSystem.FileExists(v_Path2))
-            )
+            if (My.MyProject.Computer.FileSystem.FileExists(v_Path) | My.MyProject.Computer.FileSystem.FileExists(v_Path2))
             {
                 rtb_output.AppendText(v_name + " is installed");
             }
@@ -102,11 +101,11 @@ namespace XeroxPrinter_AMDPFix
             // Only one client is started: the first path that exists, the x86 one first.
             if (My.MyProject.Computer.FileSystem.FileExists(v_Path))
             {
-                Process.Start(@"C:\Program Files (x86)\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe");
+                Process.Start(v_Path);
             }
             else if (My.MyProject.Computer.FileSystem.FileExists(v_Path2))
             {
-                Process.Start(@"C:\Program Files\Fuji Xerox (Hong Kong) Ltd\AMDP Print Client\AMDP Print Client.exe");
+                Process.Start(v_Path2);
             }
 
         }
@@ -117,8 +116,8 @@ namespace XeroxPrinter_AMDPFix
 
             // Matches by process name without ".exe"; if no client is running the array is empty
             // and nothing is killed.
-            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName("AMDP Print Client");
-            foreach (System.Diagnostics.Process localProc in processes)
+            Process[] processes = Process.GetProcessesByName("AMDP Print Client");
+            foreach (Process localProc in processes)
             {
                 // Kill does not wait for exit: wait, so that the settings folders deleted next are
                 // no longer held open by a closing client.
@@ -134,7 +133,7 @@ namespace XeroxPrinter_AMDPFix
 
             String path;
             String path2;
-            string strPath = Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+            string strPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             path = strPath + @"\Fuji Xerox (Hong Kong)\";
             // Both spellings of the settings folder are removed, since either one may be present
             // under local app data.
