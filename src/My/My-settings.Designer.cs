@@ -38,19 +38,12 @@ namespace XeroxPrinter_AMDPFix.My {
             get {
                 if ((addedHandler == false))
                 {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool gotLock = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(obj, ref gotLock);
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false))
                         {
                             global::XeroxPrinter_AMDPFix.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                     }
-                    finally {
-                        if (gotLock) global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
@@ -154,7 +147,6 @@ namespace XeroxPrinter_AMDPFix.My
                     }
                     catch (global::System.Reflection.TargetInvocationException ex)
                     {
-                        global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                         if (ex.InnerException != null)
                         {
                             string resourceString = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
@@ -189,7 +181,7 @@ namespace XeroxPrinter_AMDPFix.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -240,7 +232,7 @@ namespace XeroxPrinter_AMDPFix.My
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
